@@ -1,0 +1,18 @@
+using Autodesk.Revit.Attributes;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using Quavevia.Rm.Utilities;
+
+namespace Quavevia.Rm.InfoSource
+{
+    [Transaction(TransactionMode.Manual)]
+    [Regeneration(RegenerationOption.Manual)]
+    public class PopUpComment : IExternalCommand
+    {
+        public Result Execute(ExternalCommandData revit, ref string message, ElementSet elements)
+        {
+           
+            return Result.Succeeded;
+        }
+    }
+}

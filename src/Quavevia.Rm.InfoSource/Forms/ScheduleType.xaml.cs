@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using System.Windows;
+
+namespace Quavevia.Rm.Forms
+{
+    /// <summary>
+    /// Логика взаимодействия для ScheduleType.xaml
+    /// </summary>
+    public partial class ScheduleType : Window
+    {
+       
+        public ScheduleType(List<string> names, string namedefault)
+        {
+            InitializeComponent();
+        }
+
+        private void Button_Click_1(object sender, RoutedEventArgs e)
+        {
+        
+        }
+    }
+}

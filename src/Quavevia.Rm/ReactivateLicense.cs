@@ -1,0 +1,13 @@
+using Autodesk.Revit.Attributes;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using System.Windows.Forms;
+
+namespace Quavevia.Rm.InfoSource
+{
+    [Transaction(TransactionMode.Manual)]
+    [Autodesk.Revit.Attributes.Regeneration(RegenerationOption.Manual)]
+    public partial class ReactivateLicense : IExternalCommand
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using Autodesk.Revit.Attributes;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using System.Windows.Forms;
+
+namespace Quavevia.Rm.InfoSource
+{
+    [Regeneration(RegenerationOption.Manual)]
+    [Transaction(TransactionMode.Manual)]
+    public partial class Youtube_Essential : IExternalCommand
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+using Autodesk.Revit.Attributes;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+
+namespace Quavevia.Rm.InfoSource
+{
+    [Regeneration(RegenerationOption.Manual)]
+    [Transaction(TransactionMode.Manual)]
+    public partial class Youtube_General : IExternalCommand
+    {
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Windows.Forms;
+using NLog;
+using Quavevia.Output.MyBinding;
+using Quavevia.Rm.RmDB.TabHandlers;
+
+namespace Quavevia.Rm.RmDB.TabForms
+{
+    public partial class FormDB_Parameters : Form
+    {
+        private System.ComponentModel.IContainer components;
+        private Label label1;
+        private ComboBox cb_NamePast;
+        private Button btn_Ok;
+
+        #region Конструкор без параметров 
+        public FormDB_Parameters(string Namepar, bool isNumerParameters)
+        {
+            InitializeComponent();
+            LogMod.SendToLog_Trace("FormDB_Parameters() ->Форма выбора параметров успешно загружена");
+        }
+        #endregion
+
+        #region Кнопка ок
+        void Ok_Click(Object b, EventArgs e)
+        {
+            LogMod.SendToLog_Trace("Ok_Click() -> Кнопка ОЦистка шаблонов и групп");
+            DialogResult = DialogResult.OK;
+            this.Close();
+        }
+        #endregion
+    }
+}
