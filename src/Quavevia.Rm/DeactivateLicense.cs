@@ -9,5 +9,9 @@ namespace Quavevia.Rm.InfoSource
     [Autodesk.Revit.Attributes.Regeneration(RegenerationOption.Manual)]
     public partial class DeactivateLicense : IExternalCommand
     {
+        public Result Execute(ExternalCommandData revit, ref string message, ElementSet elements)
+        {
+            return Result.Succeeded;
+        }
     }
 }

@@ -9,5 +9,9 @@ namespace Quavevia.Rm.InfoSource
     [Autodesk.Revit.Attributes.Regeneration(RegenerationOption.Manual)]
     public partial class ReactivateLicense : IExternalCommand
     {
+        public Result Execute(ExternalCommandData revit, ref string message, ElementSet elements)
+        {
+            return Result.Succeeded;
+        }
     }
 }

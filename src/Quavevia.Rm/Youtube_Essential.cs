@@ -9,5 +9,9 @@ namespace Quavevia.Rm.InfoSource
     [Transaction(TransactionMode.Manual)]
     public partial class Youtube_Essential : IExternalCommand
     {
+        public Result Execute(ExternalCommandData revit, ref string message, ElementSet elements)
+        {
+            return Result.Succeeded;
+        }
     }
 }

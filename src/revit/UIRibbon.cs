@@ -21,7 +21,7 @@ namespace Quavevia.Rm
 
         public static string Mc_Assembly_Path = Path.Combine(
             Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location),
-            LicenseFileNames.DllFileName);
+            (string)LicenseFileNames.DllFileName);
 
         public static McPlugin LoadPlugin() => null;
     }

@@ -1,7 +1,6 @@
 using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
-using Quavevia.Rm.Utilities;
 
 namespace Quavevia.Rm.InfoSource
 {

@@ -6,7 +6,6 @@ using System.Web;
 using System.Windows;
 using System.Windows.Interop;
 using System.Runtime.CompilerServices;
-using Quavevia.Rm.Classes.Detect;
 using System.Security.Cryptography;
 
 namespace Quavevia.Rm.InfoSource
