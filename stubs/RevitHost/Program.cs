@@ -67,7 +67,7 @@ namespace RevitHost
         /// <summary>
         /// Opens a dialog of the add-in: its constructor's arguments come from the command line in order
         /// (an element or schedule by id, "-" for null, lists split by ","; the document is the model's),
-        /// then "Field+=a,b" adds items to a public combo box. Prints the result and what changed in the model.
+        /// then "Field=text" fills a public field as the caller would and "Field+=a,b" adds items to a public combo box. Prints the result, the public fields, the element's parameters and what changed in the model.
         /// </summary>
         private static int OpenDialog(Assembly addin, UIDocument uiDoc, string[] args)
         {
@@ -86,10 +86,15 @@ namespace RevitHost
 
             var before = Snapshot(doc);
             var form = (Form)ctor.Invoke(values);
-            foreach (var add in args.Skip(i).Where(a => a.Contains("+=")))
+            foreach (var set in args.Skip(i))
             {
-                var field = add.Substring(0, add.IndexOf("+="));
-                ((ComboBox)type.GetField(field).GetValue(form)).Items.AddRange(add.Substring(field.Length + 2).Split(','));
+                int eq = set.IndexOf('=');
+                bool add = set[eq - 1] == '+';
+                var control = (Control)type.GetField(set.Substring(0, add ? eq - 1 : eq)).GetValue(form);
+                if (add)
+                    ((ComboBox)control).Items.AddRange(set.Substring(eq + 1).Split(','));
+                else
+                    control.Text = set.Substring(eq + 1);
             }
             Console.WriteLine("DialogResult: " + form.ShowDialog());
             foreach (var f in type.GetFields(BindingFlags.Public | BindingFlags.Instance))
@@ -98,7 +103,7 @@ namespace RevitHost
                 Console.WriteLine($"  {f.Name} = " + (value is CheckedListBox list ? string.Join(", ", list.CheckedItems.Cast<object>())
                     : value is Control control ? control.Text : value));
             }
-            foreach (var e in Snapshot(doc).Where(e => !before.Contains(e)))
+            foreach (var e in Snapshot(doc).Where(e => !before.Contains(e) || e.StartsWith(element?.Id + " ")))
                 Console.WriteLine(e);
             return 0;
         }
@@ -117,7 +122,11 @@ namespace RevitHost
             var arg = args[i++];
             if (arg == "-") return null;
             if (typeof(Element).IsAssignableFrom(type))
-                return element = element ?? doc.GetElement(new ElementId(int.Parse(arg)));
+            {
+                var e = doc.GetElement(new ElementId(int.Parse(arg)));
+                element = element ?? e;
+                return e;
+            }
             if (type == typeof(bool)) return bool.Parse(arg);
             if (type == typeof(List<string>)) return arg.Split(',').ToList();
             if (type == typeof(List<Element>)) return arg.Split(',').Select(id => doc.GetElement(new ElementId(int.Parse(id)))).ToList();

@@ -12,11 +12,14 @@ namespace Quavevia.Rm.Forms
         public ScheduleType(List<string> names, string namedefault)
         {
             InitializeComponent();
+
+            ComboBox_1.ItemsSource = names;
+            ComboBox_1.SelectedItem = namedefault;
         }
 
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {
-        
+            DialogResult = true;
         }
     }
 }

@@ -3,11 +3,9 @@
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using System.Collections.Generic;
-using Autodesk.Revit.DB.Structure;
 using Quavevia_Tools_2019.Project_Parameters;
 using Autodesk.Revit.DB.Architecture;
 using System.ComponentModel;
-using Quavevia.Rm.McRm.Forms.Database.RmDB.Сheet038;
 
 #endregion
 
