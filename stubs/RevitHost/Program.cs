@@ -124,7 +124,7 @@ namespace RevitHost
             if (typeof(Element).IsAssignableFrom(type))
             {
                 var e = doc.GetElement(new ElementId(int.Parse(arg)));
-                element = element ?? e;
+                element = element ?? (e is Autodesk.Revit.DB.View ? null : e);
                 return e;
             }
             if (type == typeof(bool)) return bool.Parse(arg);

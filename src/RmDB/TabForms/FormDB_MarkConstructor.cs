@@ -178,7 +178,7 @@ namespace Quavevia.Rm.RmDB.TabForms
                 else
                 if (indexStart != -1 && indexEnd > 0 && rb_Template.Text.IndexOf(">") > 0)
                 {
-                    string name = rb_Template.Text.Substring(++indexStart, indexEnd - indexStart - 2);
+                    string name = rb_Template.Text.Substring(++indexStart, indexEnd - indexStart - 1);
 
                     using (var f = new clsDB_MarkConstructor())
                     {
@@ -226,6 +226,48 @@ namespace Quavevia.Rm.RmDB.TabForms
           
             if(MessageBox.Show("Вы действительно хотите удалить параметр?","Параметр",MessageBoxButtons.YesNo)==DialogResult.Yes)
             rb_Template.Text = "";
+        }
+        #endregion
+
+        #region Загрузка
+        void RemoveMsg()
+        {
+            tb_ErrorMote.Clear();
+        }
+
+        // Новая строка: пустые шаблон, условие и значения
+        void btn_IF_Create()
+        {
+            rb_Template.Clear();
+            ConditionComboBox.Text = "";
+            cb_Value.Items.Clear();
+        }
+
+        // Шаблон и условие строки
+        void btn_IF_Load(Item.Data.DBItem m)
+        {
+            rb_Template.Text = m.Template;
+            ConditionComboBox.Text = m.Assertion;
+        }
+
+        // Значения параметра строки в модели
+        void cb_Value_Load(Item.Data.DBItem m)
+        {
+            cb_Value_Load(new clsParameter(Guid.Parse(m.Tag as string)).parameter);
+        }
+
+        // Значения параметра у элементов модели
+        void cb_Value_Load(ParameterElement parameter)
+        {
+            cb_Value.Items.Clear();
+            cb_Value.Items.AddRange(new FilteredElementCollector(StBuildCash._UiDoc.Document).WhereElementIsNotElementType()
+                .Select(e => e.LookupParameter(parameter.Name)?.AsValueString()).Where(v => !string.IsNullOrEmpty(v)).Distinct().ToArray<object>());
+        }
+
+        // Удалить параметр можно, когда он есть у строки
+        void btn_OnOff_Load(ParameterElement parameter, ElementId id)
+        {
+            btn_Del_Parameter.Enabled = parameter != null && id != null;
         }
         #endregion
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using NLog;
-using Quavevia.Output.MyBinding;
 using Quavevia.Rm.RmDB.TabHandlers;
 
 namespace Quavevia.Rm.RmDB.TabForms
@@ -17,6 +16,7 @@ namespace Quavevia.Rm.RmDB.TabForms
         public FormDB_Parameters(string Namepar, bool isNumerParameters)
         {
             InitializeComponent();
+            cb_NamePast.Text = Namepar;
             LogMod.SendToLog_Trace("FormDB_Parameters() ->Форма выбора параметров успешно загружена");
         }
         #endregion

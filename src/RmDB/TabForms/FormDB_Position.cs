@@ -90,6 +90,12 @@ namespace Quavevia.Rm.RmDB.TabForms
                 this.tb_Color.Text = this.ofLogoPicture.FileName;
             }
         }
+
+        // Отмечает ключ: пустой или уже занятый другой строкой
+        void tb_key_KeyDown(object b, KeyEventArgs e)
+        {
+            tb_Key.BackColor = tb_Key.Text == "" || _lst_keys.Contains(tb_Key.Text) ? System.Drawing.Color.MistyRose : System.Drawing.SystemColors.Window;
+        }
         #endregion
     }
 }

@@ -58,7 +58,7 @@ namespace Quavevia.Rm.RmDB.TabForms
                     tb_Key.Text = s.Name; //Имя зоны
                     cb_IDType.Text = s.Assertion; //ID ведомости (по умолчанию "") {iff, calc, manual}
                     rb_Template.Text = s.Template; //Шаблон замены для вывода
-                    tb_Color.Text = String.IsNullOrWhiteSpace(s.Icon)  ? Resources.Color : s.Icon; //Пусть к иконке в столбце Утвержден
+                    tb_Color.Text = String.IsNullOrWhiteSpace(s.Icon)  ? global::Quavevia.Rm.Properties.Resources.Color : s.Icon; //Пусть к иконке в столбце Утвержден
                     chb_OutTemplate.Checked = s.OutTemplate; //Колонна для шаблона замены,в зависимости от который сортируются элементы 
                 }
         }
@@ -109,6 +109,12 @@ namespace Quavevia.Rm.RmDB.TabForms
             LogMod.SendToLog_Trace("Формма создания зоны -> Кнопка Выбрать ID ведомости из списка");
             tb_ID.Text = String.Join(".", _vs.Name);
             LogMod.SendToLog_Trace("Формма создания зоны -> Кнопка Выбрать ID ведомости из списка -> Успешное завершение");
+        }
+
+        // Отмечает ключ: пустой или уже занятый другой строкой
+        void tb_key_KeyDown(object b, KeyEventArgs e)
+        {
+            tb_Key.BackColor = tb_Key.Text == "" || _lst_keys.Contains(tb_Key.Text) ? System.Drawing.Color.MistyRose : System.Drawing.SystemColors.Window;
         }
 
         #region группа load

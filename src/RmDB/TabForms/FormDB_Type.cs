@@ -89,5 +89,11 @@ namespace Quavevia.Rm.RmDB.TabForms
             base.Close();
             LogMod.SendToLog_Trace("btn_Cancel_Click() -> Закрытие зоны спецификации завершено ");
         }
+
+        // Отмечает ключ: пустой или уже занятый другой строкой
+        void tb_key_KeyDown(object b, KeyEventArgs e)
+        {
+            tb_Key.BackColor = tb_Key.Text == "" || _lst_keys.Contains(tb_Key.Text) ? System.Drawing.Color.MistyRose : System.Drawing.SystemColors.Window;
+        }
     }
 }
