@@ -67,7 +67,8 @@ namespace RevitHost
         /// <summary>
         /// Opens a dialog of the add-in: its constructor's arguments come from the command line in order
         /// (an element or schedule by id, "-" for null, lists split by ","; the document is the model's),
-        /// then "Field=text" fills a public field as the caller would and "Field+=a,b" adds items to a public combo box. Prints the result, the public fields, the element's parameters and what changed in the model.
+        /// then "Field=text" fills a public field as the caller would and "Field+=a,b" adds items to a public combo box.
+        /// Prints the result, the public fields, the element's parameters and what changed in the model.
         /// </summary>
         private static int OpenDialog(Assembly addin, UIDocument uiDoc, string[] args)
         {
