@@ -53,7 +53,11 @@ namespace Quavevia.Rm.Tests
         public static void Click(Form form, string button)
         {
             if (!form.Visible) form.Show();
-            ((Button)form.GetType().GetField(button, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form)).PerformClick();
+            Field<Button>(form, button).PerformClick();
         }
+
+        /// <summary> A control of the form, public or not. </summary>
+        public static T Field<T>(Form form, string name) =>
+            (T)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
     }
 }

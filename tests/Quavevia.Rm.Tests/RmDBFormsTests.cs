@@ -40,9 +40,6 @@ namespace Quavevia.Rm.Tests
             }
         }
 
-        private static T Field<T>(Form form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-
         private static void Raise(Control control, string handler, System.EventArgs e) =>
             typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
 
@@ -56,8 +53,8 @@ namespace Quavevia.Rm.Tests
         {
             using (var form = Open(dialog, id, new List<string>()))
             {
-                Assert.Equal(key, Field<TextBox>(form, "tb_Key").Text);
-                Assert.Equal(color, Field<TextBox>(form, "tb_Color").Text);
+                Assert.Equal(key, Dialogs.Field<TextBox>(form, "tb_Key").Text);
+                Assert.Equal(color, Dialogs.Field<TextBox>(form, "tb_Color").Text);
                 Dialogs.Click(form, "btn_Ok");
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             }
@@ -73,11 +70,11 @@ namespace Quavevia.Rm.Tests
         {
             using (var form = Open(dialog, dialog == nameof(FormDB_SubZone) ? 151 : 111, new List<string>()))
             {
-                var key = Field<TextBox>(form, "tb_Key");
+                var key = Dialogs.Field<TextBox>(form, "tb_Key");
                 key.Text = "";
                 Dialogs.Click(form, "btn_Ok");
                 Assert.Equal(DialogResult.None, form.DialogResult);
-                Assert.StartsWith("Не корректный ввод!", Field<Label>(form, "err_form_ErrMess").Text);
+                Assert.StartsWith("Не корректный ввод!", Dialogs.Field<Label>(form, "err_form_ErrMess").Text);
                 Assert.Equal(marksTheKey, key.BackColor == Color.MistyRose);
             }
         }
@@ -87,7 +84,7 @@ namespace Quavevia.Rm.Tests
         {
             using (var form = Open(nameof(FormDB_Position), 111, new List<string> { "П2" }))
             {
-                var key = Field<TextBox>(form, "tb_Key");
+                var key = Dialogs.Field<TextBox>(form, "tb_Key");
                 key.Text = "П2";
                 Raise(key, "OnKeyDown", new KeyEventArgs(Keys.Enter));
                 Assert.Equal(Color.MistyRose, key.BackColor);
@@ -104,7 +101,7 @@ namespace Quavevia.Rm.Tests
             {
                 Assert.Equal("calc", form.cb_IDType.Text);
                 Assert.Equal(new object[] { "iff", "calc", "manual" }, form.cb_IDType.Items.Cast<object>());
-                Assert.True(Field<CheckBox>(form, "chb_OutTemplate").Checked);
+                Assert.True(Dialogs.Field<CheckBox>(form, "chb_OutTemplate").Checked);
                 form.rb_Template.Text = "";
                 Dialogs.Click(form, "btn_OpenGroup");
                 Assert.Equal("<Номер>", form.rb_Template.Text);
@@ -139,7 +136,7 @@ namespace Quavevia.Rm.Tests
                 form.rb_Template.Text = template;
                 Dialogs.Answer(() => Dialogs.Click(form, "btn_Ok"));
                 Assert.Equal(DialogResult.None, form.DialogResult);
-                Assert.Equal(message, Field<TextBox>(form, "tb_ErrorMote").Text);
+                Assert.Equal(message, Dialogs.Field<TextBox>(form, "tb_ErrorMote").Text);
             }
         }
 
@@ -166,7 +163,7 @@ namespace Quavevia.Rm.Tests
         {
             using (var form = new FormDB_Parameters("Площадь", false))
             {
-                Assert.Equal("Площадь", Field<ComboBox>(form, "cb_NamePast").Text);
+                Assert.Equal("Площадь", Dialogs.Field<ComboBox>(form, "cb_NamePast").Text);
                 Dialogs.Click(form, "btn_Ok");
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             }
