@@ -113,13 +113,14 @@ namespace Quavevia.Rm.RmDB.TabForms
                 t.Start();
 
                 // Key
+                var key = _isCreate ? tb_ID.Text : cb_Key.Text;
                 if (_isCreate || (!_isCreate && tb_ID.Text != cb_Key.Text))
-                    ParameterUtils.CheckOfDublicateValueShowMessage(tb_ID.Text,
+                    ParameterUtils.CheckOfDublicateValueShowMessage(key,
                         doc.Settings.Categories.get_Item
                             ((BuiltInCategory)CategoriesId.DB_Level).SubCategories.get_Item(
                                 "kL_IdLevel"),
                         doc);
-                _key_Id.LookupParameter("kL_IdLevel").Set(tb_ID.Text);
+                _key_Id.LookupParameter("kL_IdLevel").Set(key);
 
                 // Color_Id
                 _key_Id.LookupParameter("tC_Color").Set(tb_Color.Text);
@@ -141,7 +142,7 @@ namespace Quavevia.Rm.RmDB.TabForms
 
                 // Display
                 string str = "Use: " + DateTime.Now + ";" + "  " +
-                             "Id: " + tb_ID.Text + ";" + "  " +
+                             "Id: " + key + ";" + "  " +
                              "Comment: " + tb_Comments.Text;
 
                 _key_Id.LookupParameter("tid_Name_Display_Schedules").Set(str);

@@ -91,9 +91,11 @@ namespace Quavevia.Rm.Tests
             form.Show();
             Assert.Equal(new object[] { "Level 1", "Level 2" }, form.cb_Key.Items.Cast<object>());
             Assert.Equal(!isCreate, form.cb_Key.Visible);
-            form.tb_ID.Text = "Level 2";
+            // создание: вводят ID; правка: tb_ID держит ключ строки, уровень выбирают в cb_Key
+            form.tb_ID.Text = isCreate ? "Level 2" : "Level_1";
+            if (!isCreate) form.cb_Key.SelectedItem = "Level 2";
             form.tb_Comments.Text = "Второй";
-            Dialogs.Click(form, "button_Ok");
+            Assert.Empty(Dialogs.Answer(() => Dialogs.Click(form, "button_Ok")));
 
             var row = Written(doc, 1003, "kL_IdLevel", "Level 2");
             Assert.Equal(isCreate, row.Id.IntegerValue != 301);
