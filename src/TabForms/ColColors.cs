@@ -26,7 +26,8 @@ namespace Quavevia.Rm.RmDB.TabForms
 
         public ColorRGBA GetColor()
         {
-            var m = Regex.Match(_element.LookupParameter("tC_Color")?.AsString() ?? "", @"^R(\d+)G(\d+)B(\d+)(?:A(\d+))?$");
+            const string component = @"0*(25[0-5]|2[0-4]\d|1?\d?\d)";
+            var m = Regex.Match(_element.LookupParameter("tC_Color")?.AsString() ?? "", $"^R{component}G{component}B{component}(?:A{component})?$");
             if (!m.Success)
                 return new ColorRGBA();
             return new ColorRGBA

@@ -102,12 +102,14 @@ namespace Quavevia.Rm.RmDB.TabForms
                 return;
 
             using var t = new Transaction(_doc, "Data_Edit");
-            _vs = tableSrc.Duplicate(ViewDuplicateOption.Duplicate) as 
-                ViewSchedule;
-            if (_isCreate)
-                _key_Id = ParameterUtils.CopyElement(_vs, XYZ.Zero, _doc)[0];
-
             t.Start();
+
+            if (_isCreate)
+            {
+                _vs = tableSrc.Duplicate(ViewDuplicateOption.Duplicate) as 
+                    ViewSchedule;
+                _key_Id = ParameterUtils.CopyElement(_vs, XYZ.Zero, _doc)[0];
+            }
 
             // Key
             if (!StBuild.IsLinkedDocumentActive())
@@ -187,7 +189,7 @@ namespace Quavevia.Rm.RmDB.TabForms
 
         private void button_ColorEdit_Click(object b, EventArgs e)
         {
-            var f = new FormColorEdit(tb_Color.Text);
+            using var f = new FormColorEdit(tb_Color.Text);
             if (f.ShowDialog()!= DialogResult.OK) 
                 tb_Color.Text = string.Empty;
             else
@@ -272,12 +274,14 @@ namespace Quavevia.Rm.RmDB.TabForms
             using (var t = new Transaction(_doc, "Priority_Edit")
                 )
             {
-                _vs = tableSrc.Duplicate(ViewDuplicateOption.Duplicate)
-                    as ViewSchedule;
-                if (_isCreate)
-                    _key_Id = ParameterUtils.CopyElement(_vs, XYZ.Zero, _doc)[0];
-
                 t.Start();
+
+                if (_isCreate)
+                {
+                    _vs = tableSrc.Duplicate(ViewDuplicateOption.Duplicate)
+                        as ViewSchedule;
+                    _key_Id = ParameterUtils.CopyElement(_vs, XYZ.Zero, _doc)[0];
+                }
 
                 // Key
                 if (Convert.ToBoolean(_key_Id.LookupParameter("tKC_Container")

@@ -104,12 +104,14 @@ namespace Quavevia.Rm.RmDB.TabForms
             using (var t = new Transaction(doc, "Legend_edit")
                 )
             {
-                var vs = DbSchedule.VSchedule.Duplicate(ViewDuplicateOption.Duplicate)
-                    as ViewSchedule;
-                if (_isCreate)
-                    _key_Id = ParameterUtils.CopyElement(vs, XYZ.Zero, doc)[0];
-
                 t.Start();
+
+                if (_isCreate)
+                {
+                    var vs = DbSchedule.VSchedule.Duplicate(ViewDuplicateOption.Duplicate)
+                        as ViewSchedule;
+                    _key_Id = ParameterUtils.CopyElement(vs, XYZ.Zero, doc)[0];
+                }
 
                 // Key
                 if (_isCreate)
@@ -143,7 +145,7 @@ namespace Quavevia.Rm.RmDB.TabForms
         private void AddValue_Click(object b, System.EventArgs e)
         {
             rb_Template.Text = rb_Template.Text + " - " + 
-                               rb_Template.Text ;
+                               tb_Key.Text ;
 
             // Эта строка позволит закреплять текст в приёмнике. 
             // Автоматически включая строку в конец - скролл всегда вниз.
@@ -162,7 +164,7 @@ namespace Quavevia.Rm.RmDB.TabForms
         /// <param name="e"></param>
         private void useTemplate_MouseClick(object b, MouseEventArgs e)
         {
-            var f = new FormTableAdd(TypeElem.DbValue);
+            using var f = new FormTableAdd(TypeElem.DbValue);
             f.ShowDialog();
             if (StBuild._listResult.Count == 0)
                 return;
@@ -213,7 +215,7 @@ namespace Quavevia.Rm.RmDB.TabForms
                         while (!sr.EndOfStream) 
                         {
                             line = sr.ReadLine();
-                            if (line.Contains("IFCpropertyEnumeration(") || 
+                            if (line.ToUpperInvariant().Contains("IFCPROPERTYENUMERATION(") || 
                                 IsToNext)
                             {
                                 matches = matches + line + "\r\n";

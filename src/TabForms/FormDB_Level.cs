@@ -106,11 +106,13 @@ namespace Quavevia.Rm.RmDB.TabForms
                 new Transaction(doc, "Level_Edit")
             )
             {
-                var vsnew = DbSchedule.VSchedule.Duplicate(ViewDuplicateOption.Duplicate) as ViewSchedule;
-                if (_isCreate)
-                    _key_Id = ParameterUtils.CopyElement(vsnew, XYZ.Zero, doc)[0];
-
                 t.Start();
+
+                if (_isCreate)
+                {
+                    var vsnew = DbSchedule.VSchedule.Duplicate(ViewDuplicateOption.Duplicate) as ViewSchedule;
+                    _key_Id = ParameterUtils.CopyElement(vsnew, XYZ.Zero, doc)[0];
+                }
 
                 // Key
                 var key = _isCreate ? tb_ID.Text : cb_Key.Text;
@@ -174,7 +176,7 @@ namespace Quavevia.Rm.RmDB.TabForms
 
         private void button_ColorEdit_Click(object sender, EventArgs e)
         {
-            var f = new FormColorEdit(tb_Color.Text);
+            using var f = new FormColorEdit(tb_Color.Text);
             if (f.ShowDialog() != DialogResult.OK)
                 tb_Color.Text = string.Empty;
             else

@@ -135,6 +135,7 @@ namespace Autodesk.Revit.DB
         /// <summary> A copy of the view, added to its document. </summary>
         public View Duplicate(ViewDuplicateOption option)
         {
+            Document.CheckTransaction();
             var copy = (View)Activator.CreateInstance(GetType());
             copy.Name = Name + " Copy";
             Document.Add(copy, Category);
@@ -178,6 +179,7 @@ namespace Autodesk.Revit.DB
     public class Document
     {
         internal readonly List<Element> elements = new List<Element>();
+        internal Transaction transaction;
         private int _nextId = 1;
 
         public bool IsFamilyDocument { get; set; }
@@ -186,6 +188,13 @@ namespace Autodesk.Revit.DB
         public Settings Settings { get; } = new Settings();
 
         public Element GetElement(ElementId id) => elements.FirstOrDefault(e => e.Id.Equals(id));
+
+        /// <summary> Like Revit, refuses to add elements while no transaction of the document is started. </summary>
+        internal void CheckTransaction()
+        {
+            if (transaction == null)
+                throw new InvalidOperationException("The document is modified outside a started transaction.");
+        }
 
         internal void Add(Element e, Category category)
         {
@@ -275,12 +284,28 @@ namespace Autodesk.Revit.DB
 
     public class Transaction : IDisposable
     {
-        public Transaction(Document document, string name) { Name = name; }
+        private readonly Document _document;
+
+        public Transaction(Document document, string name) { _document = document; Name = name; }
         public string Name { get; }
         public TransactionStatus Status { get; private set; }
-        public TransactionStatus Start() => Status = TransactionStatus.Started;
-        public TransactionStatus Commit() => Status = TransactionStatus.Committed;
-        public void Dispose() { }
+
+        public TransactionStatus Start()
+        {
+            _document.transaction = this;
+            return Status = TransactionStatus.Started;
+        }
+
+        public TransactionStatus Commit()
+        {
+            _document.transaction = null;
+            return Status = TransactionStatus.Committed;
+        }
+
+        public void Dispose()
+        {
+            if (_document.transaction == this) _document.transaction = null;
+        }
     }
 
     public static class ElementTransformUtils
@@ -288,6 +313,7 @@ namespace Autodesk.Revit.DB
         /// <summary> Copies the element, its parameters and values, into a new element of the same document. </summary>
         public static ICollection<ElementId> CopyElement(Document document, ElementId elementId, XYZ translation)
         {
+            document.CheckTransaction();
             var source = document.GetElement(elementId);
             var copy = (Element)Activator.CreateInstance(source.GetType());
             copy.Name = source.Name;

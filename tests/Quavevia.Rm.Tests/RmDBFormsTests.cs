@@ -21,6 +21,8 @@ namespace Quavevia.Rm.Tests
             "<element id='161' category='1016'><p name='kS_Name' value='Номер'/><p name='tG_Guid' value='" + Guid1 + "'/><p name='tA_Assertion' value='iff'/>" +
             "<p name='tT_Template' value='&lt;Номер&gt;'/><p name='tM_Mark' value=''/></element>" +
             "<element id='162' category='1016'><p name='kS_Name' value='Площадь'/><p name='tG_Guid' value='Площадь'/><p name='tT_Template' value=''/></element>" +
+            // строка за параметром, которого в модели уже нет
+            "<element id='163' category='1016'><p name='kS_Name' value='Удалён'/><p name='tG_Guid' value='5a1e2b3c-0000-4000-8000-0000000000ff'/></element>" +
             "<element id='171' class='ParameterElement' name='ADSK_Номер' guid='" + Guid1 + "'/><element id='172' class='ParameterElement' name='Площадь'/>" +
             "<element id='701' class='Room' category='OST_Rooms'><p name='ADSK_Номер' value='101'/></element>" +
             "<element id='702' class='Room' category='OST_Rooms'><p name='ADSK_Номер' value='102'/></element>";

@@ -31,13 +31,13 @@ namespace Quavevia.Rm.Tests
         [Fact]
         public void RoomFFCComboBoxWritesTheSelectedNameIntoTheRoom()
         {
-            var room = (Room)Open("<element id='701' class='Room' category='OST_Rooms'><p name='7101' id='7101' value='Офис'/></element>", 701);
-            using (var form = new RoomFFCComboBox(null, room, new List<string> { "integer|7101", "string|7101" }))
+            var room = (Room)Open("<element id='701' class='Room' category='OST_Rooms'><p name='Имя' id='7101' value='Офис'/></element>", 701);
+            using (var form = new RoomFFCComboBox(null, room, new List<string> { "integer|7101", "string|Имя" }))
             {
                 Assert.Equal("Офис", form.Pm_Name.Text);
                 form.Pm_Name.Items.AddRange(new object[] { "Офис", "Склад" });
                 form.Pm_Name.SelectedIndex = 1;
-                Assert.Equal("Склад", room.LookupParameter("7101").AsString());
+                Assert.Equal("Склад", room.LookupParameter("Имя").AsString());
             }
         }
 
@@ -46,8 +46,8 @@ namespace Quavevia.Rm.Tests
         {
             // 7104 - целый параметр: его AsString - null, читается AsValueString
             var room = (Room)Open("<element id='701' class='Room' category='OST_Rooms'>" + string.Concat(Enumerable.Range(1, 7).Select(i =>
-                i == 4 ? "<p name='7104' id='7104' int='4'/>" : $"<p name='710{i}' id='710{i}' value='v{i}'/>")) + "</element>", 701);
-            var l = Enumerable.Range(1, 7).Select(i => new List<string> { $"integer|710{i}", $"string|710{i}" }).ToList();
+                i == 4 ? "<p name='p4' id='7104' int='4'/>" : $"<p name='p{i}' id='710{i}' value='v{i}'/>")) + "</element>", 701);
+            var l = Enumerable.Range(1, 7).Select(i => new List<string> { $"integer|710{i}", $"string|p{i}" }).ToList();
             using (var form = new RoomNames_NameComboBox(null, room, l[0], l[1], l[2], l[3], l[4], l[5], l[6]))
             {
                 Assert.Equal(new[] { "v2", "v3", "4", "v5", "v6", "v7" }, new[] { form.L_Koeff, form.L_open, form.L_Zhil, form.L_nazn, form.L_comments, form.L_cfd }.Select(c => c.Text));
@@ -100,12 +100,13 @@ namespace Quavevia.Rm.Tests
         }
 
         [Theory]
-        [InlineData("TO_ONE_ELEMENT", "TO_ONE_ELEMENT", "Витраж Б,Витраж Г")]
-        [InlineData("TO_MANY_ELEMENT", "TO_MANY_ELEMENT", "Витраж Б,Витраж Г")]
-        [InlineData("FROM_ROOM", "TO_ONE_ELEMENT", "")]
-        public void DBSubZoneByNameShownChecksTheLinkedIds(string fromRoom, string linkParameter, string expected)
+        [InlineData("Другое", "TO_ONE_ELEMENT", "TO_ONE_ELEMENT", "Витраж Б,Витраж Г")]
+        [InlineData("Другое", "TO_MANY_ELEMENT", "TO_MANY_ELEMENT", "Витраж Б,Витраж Г")]
+        [InlineData("Другое", "FROM_ROOM", "TO_ONE_ELEMENT", "")]
+        [InlineData("Описание типа 2", "TO_ONE_ELEMENT", "TO_ONE_ELEMENT", "В-2,В-4")]
+        public void DBSubZoneByNameShownChecksTheLinkedIds(string description, string fromRoom, string linkParameter, string expected)
         {
-            var key = Open(Types + string.Format(Key, "Другое", fromRoom, linkParameter), 750);
+            var key = Open(Types + string.Format(Key, description, fromRoom, linkParameter), 750);
             using (var form = new DBSubZoneByName(key.Document, key))
             {
                 form.Show();

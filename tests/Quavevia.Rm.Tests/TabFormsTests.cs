@@ -30,6 +30,9 @@ namespace Quavevia.Rm.Tests
 
         private static string P(Element e, string name) => e.LookupParameter(name).AsValueString();
 
+        // Копия ведомости остаётся только от новой строки
+        private static int Views(Document doc) => new FilteredElementCollector(doc).OfClass(typeof(ViewSchedule)).ToElements().Count;
+
         [Theory, InlineData(true, "R1G2B3"), InlineData(false, "R4G5B6A0")]
         public void DataDialogWritesItsRow(bool isCreate, string color)
         {
@@ -43,6 +46,7 @@ namespace Quavevia.Rm.Tests
 
             var row = Written(doc, 1001, "kS_Id", "C-300");
             Assert.Equal(isCreate, row.Id.IntegerValue != 101);
+            Assert.Equal(isCreate ? 4 : 3, Views(doc));
             Assert.Equal(color, P(row, "tC_Color"));
             Assert.Equal("Open; Function; LL; Koeff; CFD; Comments;  = Открытое; ; ; ; ; Кухня", P(row, "tid_Name_Display_Schedules"));
             Assert.Equal(isCreate, ColColors.Colors.Any(c => c.key_color == color && c.red_3dmodel == 1 && c.blue_3dmodel == 3 && c.visibility));
@@ -59,6 +63,7 @@ namespace Quavevia.Rm.Tests
 
             var row = Written(doc, 1001, "kS_Id", "C-300");
             Assert.Equal(isCreate, row.Id.IntegerValue != 102);
+            Assert.Equal(isCreate ? 4 : 3, Views(doc));
             Assert.Equal("Name: C-300; Comment: ", P(row, "tid_Name_Display_Schedules"));
         }
 
@@ -73,13 +78,16 @@ namespace Quavevia.Rm.Tests
             Assert.Equal(@"Жилые\rОбщественные~", form.rb_Template.Text);
             Assert.Equal(new[] { "Жилые", "Общественные" }, StBuild.list_ResultOnt);
             form.tb_Key.Text = "02.01";
+            // двойной щелчок по шаблону добавляет в него введённый ключ
+            typeof(FormDB_Legend).GetMethod("AddValue_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, null });
             Dialogs.Click(form, "button_Ok");
 
             var row = Written(doc, 1002, "ks_Id", "02.01");
             Assert.Equal(isCreate, row.Id.IntegerValue != 201);
-            Assert.Equal(@"Жилые\rОбщественные~", P(row, "tc_Comment"));
+            Assert.Equal(isCreate ? 4 : 3, Views(doc));
+            Assert.Equal(@"Жилые\rОбщественные~ - 02.01", P(row, "tc_Comment"));
             Assert.Equal("", P(row, "tsv_Insert_Value"));
-            Assert.Equal(@"02.01; Жилые\rОбщественные~", P(row, "tid_Name_Display_Schedules"));
+            Assert.Equal(@"02.01; Жилые\rОбщественные~ - 02.01", P(row, "tid_Name_Display_Schedules"));
         }
 
         [Theory, InlineData(true), InlineData(false)]
@@ -99,6 +107,7 @@ namespace Quavevia.Rm.Tests
 
             var row = Written(doc, 1003, "kL_IdLevel", "Level 2");
             Assert.Equal(isCreate, row.Id.IntegerValue != 301);
+            Assert.Equal(isCreate ? 4 : 3, Views(doc));
             Assert.EndsWith("Id: Level 2;  Comment: Второй", P(row, "tid_Name_Display_Schedules"));
         }
 
@@ -152,9 +161,9 @@ namespace Quavevia.Rm.Tests
             File.WriteAllText(StBuildStraux._Data_FileStructure, "nothing here");
             Assert.Equal("Ошибка", Dialogs.Answer(() => load.Invoke(form, new object[] { null, null })).Last());
 
-            File.WriteAllLines(StBuildStraux._Data_FileStructure, new[] { "HEADER;", "#1=IFCpropertyEnumeration('Виды',", "(IFCLABEL('Жилое')));", "#2=IFCWALL();" });
+            File.WriteAllLines(StBuildStraux._Data_FileStructure, new[] { "HEADER;", "#1=IFCPROPERTYENUMERATION('Виды',", "(IFCLABEL('Жилое')));", "#2=IFCWALL();" });
             Assert.Equal("Сообщение", Dialogs.Answer(() => load.Invoke(form, new object[] { null, null })).Last());
-            Assert.Equal("#1=IFCpropertyEnumeration('Виды',\r\n(IFCLABEL('Жилое')));\r\n", form.rb_Template.Text);
+            Assert.Equal("#1=IFCPROPERTYENUMERATION('Виды',\r\n(IFCLABEL('Жилое')));\r\n", form.rb_Template.Text);
             form.Close();
         }
     }

@@ -102,7 +102,7 @@ namespace Quavevia.Rm.RmDB.TabForms
                     {
                         
                         var p = f.param(param_info.Depending_parameter);
-                        if(p.IsShared )
+                        if(p?.IsShared == true)
                         {
                            
                             string guid = (p as ParameterElement).GuidParameter.ToString();
@@ -215,7 +215,7 @@ namespace Quavevia.Rm.RmDB.TabForms
                 }
                 catch (Exception ex)
                 {
-
+                    LogMod.SendToLog_Error("Загрузка значений параметра " + ex.Message);
                 }
             }
 

@@ -81,6 +81,7 @@ namespace Quavevia.Rm.RmDB.TabForms
         void btn_color_Click(Object b, EventArgs e)
         {
             LogMod.SendToLog_Trace("btn_color_Click() -> Кнопка: редактировать цвет в форме для создния позиций");
+            this.ofLogoPicture?.Dispose();
             this.ofLogoPicture = new OpenFileDialog();
             this.ofLogoPicture.Filter = "picture files (*.bmp, *.jpg, *.ico, *.png, *.tif) | *.bmp; *.jpg; *.ico; *.png; *.tif | All files (*.*) | *.* ";
             this.ofLogoPicture.Title = "Вставить изображение";

@@ -94,6 +94,7 @@ namespace Quavevia.Rm.RmDB.TabForms
         void btn_color_Click(Object b, EventArgs e)
         {
             LogMod.SendToLog_Trace("Формма создания зоны -> Кнопка Изменения цвета");
+            this.ofLogoPicture?.Dispose();
             this.ofLogoPicture = new OpenFileDialog();
             this.ofLogoPicture.Filter = "picture files(*.bmp, *.jpg, *.ico, *.png, *.tif) | *.bmp; *.jpg; *.ico; *.png; *.tif | All files(*.*) | *.*";
             this.ofLogoPicture.Title = "Вставить изображение";
@@ -128,7 +129,10 @@ namespace Quavevia.Rm.RmDB.TabForms
                     rb_Template.Text = f.findElement(_key_Id)?.Template;
                 }
                 LogMod.SendToLog_Trace("Окно создания зоны -> Кнопка Загружает параметры из группы -> Успешное завершение");
-            }catch { }
+            }catch (Exception ex)
+            {
+                LogMod.SendToLog_Error("Окно создания зоны -> Кнопка Загружает параметры из группы " + ex.Message);
+            }
         }
         #endregion
 

@@ -62,7 +62,7 @@ namespace Quavevia.Rm.RmDB.TabHandlers
 
         public string NameParam(string parameter)
         {
-            return param(parameter).Name;
+            return param(parameter)?.Name;
         }
 
         /// <summary> Записывает имя, выбранное в шаблоне, маркой строки для параметра </summary>

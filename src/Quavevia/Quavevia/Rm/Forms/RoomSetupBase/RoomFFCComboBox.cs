@@ -52,8 +52,8 @@ namespace Quavevia.Forms
 
         public void RenameMark()
         {
-            var pm_name = lst_Pm_Name.Where(x => x.Split('|')[0] == "string").Select(x => Convert.ToInt32(x.Split('|')[1])).FirstOrDefault();
-            room.LookupParameter(pm_name.ToString()).Set(Pm_Name.Text);
+            var pm_name = lst_Pm_Name.Where(x => x.Split('|')[0] == "string").Select(x => x.Split('|')[1]).FirstOrDefault();
+            room.LookupParameter(pm_name).Set(Pm_Name.Text);
         }
 
         void Close_Win_Click(object sender, EventArgs e)

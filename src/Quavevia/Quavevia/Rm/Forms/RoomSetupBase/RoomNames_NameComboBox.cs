@@ -87,20 +87,20 @@ namespace Quavevia.Forms
 
         public void RenameMark()
         {
-            var pm_name = lst_Pm_Name.Where(x => x.Split('|')[0] == "string").Select(x => Convert.ToInt32(x.Split('|')[1])).FirstOrDefault();
-            room.LookupParameter(pm_name.ToString()).Set(Pm_Name.Text);
-            var pm_koeff = lst_Pm_Koeff.Where(x => x.Split('|')[0] == "string").Select(x => Convert.ToInt32(x.Split('|')[1])).FirstOrDefault();
-            room.LookupParameter(pm_koeff.ToString()).Set(L_Koeff.Text);
-            var pm_op_cl = lst_Pm_OpenClose.Where(x => x.Split('|')[0] == "string").Select(x => Convert.ToInt32(x.Split('|')[1])).FirstOrDefault();
-            room.LookupParameter(pm_op_cl.ToString()).Set(L_open.Text);
-            var pm_zhil = lst_Pm_Zhil.Where(x => x.Split('|')[0] == "string").Select(x => Convert.ToInt32(x.Split('|')[1])).FirstOrDefault();
-            room.LookupParameter(pm_zhil.ToString()).Set(L_Zhil.Text);
-            var pm_nazn = lst_Pm_Nazn.Where(x => x.Split('|')[0] == "string").Select(x => Convert.ToInt32(x.Split('|')[1])).FirstOrDefault();
-            room.LookupParameter(pm_nazn.ToString()).Set(L_nazn.Text);
-            var pm_perem_zd = lst_Pm_cfd.Where(x => x.Split('|')[0] == "string").Select(x => Convert.ToInt32(x.Split('|')[1])).FirstOrDefault();
-            room.LookupParameter(pm_perem_zd.ToString()).Set(L_cfd.Text);
-            var pm_comment = lst_Pm_Comm.Where(x => x.Split('|')[0] == "string").Select(x => Convert.ToInt32(x.Split('|')[1])).FirstOrDefault();
-            room.LookupParameter(pm_comment.ToString()).Set(L_comments.Text);
+            var pm_name = lst_Pm_Name.Where(x => x.Split('|')[0] == "string").Select(x => x.Split('|')[1]).FirstOrDefault();
+            room.LookupParameter(pm_name).Set(Pm_Name.Text);
+            var pm_koeff = lst_Pm_Koeff.Where(x => x.Split('|')[0] == "string").Select(x => x.Split('|')[1]).FirstOrDefault();
+            room.LookupParameter(pm_koeff).Set(L_Koeff.Text);
+            var pm_op_cl = lst_Pm_OpenClose.Where(x => x.Split('|')[0] == "string").Select(x => x.Split('|')[1]).FirstOrDefault();
+            room.LookupParameter(pm_op_cl).Set(L_open.Text);
+            var pm_zhil = lst_Pm_Zhil.Where(x => x.Split('|')[0] == "string").Select(x => x.Split('|')[1]).FirstOrDefault();
+            room.LookupParameter(pm_zhil).Set(L_Zhil.Text);
+            var pm_nazn = lst_Pm_Nazn.Where(x => x.Split('|')[0] == "string").Select(x => x.Split('|')[1]).FirstOrDefault();
+            room.LookupParameter(pm_nazn).Set(L_nazn.Text);
+            var pm_perem_zd = lst_Pm_cfd.Where(x => x.Split('|')[0] == "string").Select(x => x.Split('|')[1]).FirstOrDefault();
+            room.LookupParameter(pm_perem_zd).Set(L_cfd.Text);
+            var pm_comment = lst_Pm_Comm.Where(x => x.Split('|')[0] == "string").Select(x => x.Split('|')[1]).FirstOrDefault();
+            room.LookupParameter(pm_comment).Set(L_comments.Text);
         }
 
         void Close_Win_Click(object sender, EventArgs e)

@@ -3,6 +3,7 @@
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using System.Collections.Generic;
+using System.Linq;
 using Quavevia_Tools_2019.Project_Parameters;
 using Autodesk.Revit.DB.Architecture;
 using System.ComponentModel;
@@ -107,7 +108,8 @@ namespace Quavevia.Rm.McRm.Forms.Database.RmDB
                         Element copyElement = key_HostList.Find(b=>b.Name == currItem);
                         if (copyElement==null)
                         {
-                            copyElement = key_HostList.Find(b => DBParameterElement.GetParValueAsString(b,BuiltInParameter.ALL_MODEL_TYPE_NAME,true ,false)== currItem);
+                            copyElement = key_HostList.Find(b => new[] { BuiltInParameter.ALL_MODEL_TYPE_NAME, BuiltInParameter.ALL_MODEL_MARK, BuiltInParameter.DOOR_NUMBER, BuiltInParameter.ALL_MODEL_TYPE_COMMENTS }
+                                .Any(p => DBParameterElement.GetParValueAsString(b, p, true, false) == currItem));
                         }
 
                         if (copyElement != null && ids.Contains(copyElement.Id.IntegerValue.ToString()))
