@@ -95,7 +95,7 @@ namespace Quavevia.Rm.RmDB.TabForms
 
         #region Buttons_Default
 
-        private void bOk_Click(System.Object b, System.EventArgs e)
+        private void bOk_Click(System.Object sender, System.EventArgs e)
         {
             ViewSchedule tableSrc = DbSchedule.GetVSchedule((int)CategoriesId.DB_Data);
             if (tableSrc == null)
@@ -187,7 +187,7 @@ namespace Quavevia.Rm.RmDB.TabForms
             Close();
         }
 
-        private void button_ColorEdit_Click(object b, EventArgs e)
+        private void button_ColorEdit_Click(object sender, EventArgs e)
         {
             using var f = new FormColorEdit(tb_Color.Text);
             if (f.ShowDialog()!= DialogResult.OK) 
@@ -259,9 +259,9 @@ namespace Quavevia.Rm.RmDB.TabForms
         /// <summary>
         /// OK
         /// </summary>
-        /// <param name="b"></param>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void bOk_Click(object b, EventArgs e)
+        private void bOk_Click(object sender, EventArgs e)
         {
             if (cb_Key.Text == string.Empty)
             {

@@ -94,9 +94,9 @@ namespace Quavevia.Rm.RmDB.TabForms
         /// <summary>
         /// OK
         /// </summary>
-        /// <param name="b"></param>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void OkDataBase_Click(object b, EventArgs e)
+        private void OkDataBase_Click(object sender, EventArgs e)
         {
             if (DbSchedule.VSchedule == null) return;
 
@@ -140,9 +140,9 @@ namespace Quavevia.Rm.RmDB.TabForms
         /// <summary>
         /// Добавление введенного значения в шаблон
         /// </summary>
-        /// <param name="b"></param>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void AddValue_Click(object b, System.EventArgs e)
+        private void AddValue_Click(object sender, System.EventArgs e)
         {
             rb_Template.Text = rb_Template.Text + " - " + 
                                tb_Key.Text ;
@@ -160,9 +160,9 @@ namespace Quavevia.Rm.RmDB.TabForms
         /// <summary>
         /// Выбрать проводку на формате
         /// </summary>
-        /// <param name="b"></param>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void useTemplate_MouseClick(object b, MouseEventArgs e)
+        private void useTemplate_MouseClick(object sender, MouseEventArgs e)
         {
             using var f = new FormTableAdd(TypeElem.DbValue);
             f.ShowDialog();
@@ -187,9 +187,9 @@ namespace Quavevia.Rm.RmDB.TabForms
         /// <summary>
         /// Загрузить комментарии
         /// </summary>
-        /// <param name="b"></param>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void From_Document_MouseClick(object b, MouseEventArgs e)
+        private void From_Document_MouseClick(object sender, MouseEventArgs e)
         {
             var ofn = new OpenFileDialog
             {

@@ -96,9 +96,9 @@ namespace Quavevia.Rm.RmDB.TabForms
         /// <summary>
         /// OK
         /// </summary>
-        /// <param name="b"></param>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void OkDataBase_Click(object b, EventArgs e)
+        private void OkDataBase_Click(object sender, EventArgs e)
         {
             if (DbSchedule.VSchedule == null) return;
             Document doc = StBuildCash._UiDoc.Document;
@@ -158,9 +158,9 @@ namespace Quavevia.Rm.RmDB.TabForms
         /// <summary>
         /// Выбор параметров из проектных параметров выбранного ключа
         /// </summary>
-        /// <param name="b"></param>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void cb_Key_DropDown(object b, EventArgs e)
+        private void cb_Key_DropDown(object sender, EventArgs e)
         {
             var f = new FilteredElementCollector
                     (StBuildCash._UiDoc.Document)

@@ -21,7 +21,7 @@ namespace Quavevia.Rm.RmDB.TabForms
                 checkedListBox.Items.AddRange(StBuild.list_ResultOnt.ToArray<object>());
         }
 
-        private void button_Ok_Click(object b, EventArgs e)
+        private void button_Ok_Click(object sender, EventArgs e)
         {
             StBuild._listResult.AddRange(checkedListBox.CheckedItems.Cast<string>());
         }

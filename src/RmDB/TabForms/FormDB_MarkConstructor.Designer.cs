@@ -41,7 +41,7 @@ namespace Quavevia.Rm.RmDB.TabForms
             this.rb_Template.Location = new Point(110, 12);
             this.rb_Template.Size = new Size(273, 40);
             this.rb_Template.Text = "";
-            this.rb_Template.MouseClick += new MouseEventHandler(this.XX_Click);
+            this.rb_Template.MouseClick += new MouseEventHandler(this.rb_Template_MouseClick);
             this.btn_Del_Parameter.Location = new Point(389, 12);
             this.btn_Del_Parameter.Size = new Size(75, 23);
             this.btn_Del_Parameter.Text = "Удалить";

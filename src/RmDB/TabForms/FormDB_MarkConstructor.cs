@@ -76,13 +76,13 @@ namespace Quavevia.Rm.RmDB.TabForms
 
 
         #region Btn
-        private void btn_Cancel_Click(object b, EventArgs e)
+        private void btn_Cancel_Click(object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("Форма Добавления значения марки -> Кнопка Отменить");
             base.Close();
         }
 
-        private void btn_Ok_Click(object b, EventArgs e)
+        private void btn_Ok_Click(object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("Форма Добавления значения марки -> Кнопка Ок");
                 string Template = rb_Template.Text
@@ -143,7 +143,7 @@ namespace Quavevia.Rm.RmDB.TabForms
         #endregion
 
         #region Events
-        void XX_Click(object b, MouseEventArgs e)
+        void rb_Template_MouseClick(object sender, MouseEventArgs e)
         {
             try
             {
@@ -221,7 +221,7 @@ namespace Quavevia.Rm.RmDB.TabForms
 
         }
 
-        void btn_Del_Parameter_Click(Object b, EventArgs e)
+        void btn_Del_Parameter_Click(Object sender, EventArgs e)
         {
           
             if(MessageBox.Show("Вы действительно хотите удалить параметр?","Параметр",MessageBoxButtons.YesNo)==DialogResult.Yes)

@@ -22,7 +22,7 @@ namespace Quavevia.Rm.RmDB.TabForms
         #endregion
 
         #region Кнопка ок
-        void Ok_Click(Object b, EventArgs e)
+        void Ok_Click(Object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("Ok_Click() -> Кнопка ОЦистка шаблонов и групп");
             DialogResult = DialogResult.OK;

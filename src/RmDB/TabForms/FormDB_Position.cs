@@ -56,7 +56,7 @@ namespace Quavevia.Rm.RmDB.TabForms
         #endregion
 
         #region Кнопки
-        void btn_Ok_Click(object b, EventArgs e)
+        void btn_Ok_Click(object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("Ok_Click() -> Кнопка ОК");
             if (tb_Key.Text == "")
@@ -70,7 +70,7 @@ namespace Quavevia.Rm.RmDB.TabForms
             base.Close();
         }
 
-        void btn_Cancel_Click(object b, EventArgs e)
+        void btn_Cancel_Click(object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("btn_Cancel_Click() -> Кнопка: Отменить");
             base.DialogResult = DialogResult.Cancel;
@@ -78,7 +78,7 @@ namespace Quavevia.Rm.RmDB.TabForms
             LogMod.SendToLog_Trace("btn_Cancel_Click() -> закрытие формы ведомости материалов: FormDB_Position успешно завершены");
         }
 
-        void btn_color_Click(Object b, EventArgs e)
+        void btn_color_Click(Object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("btn_color_Click() -> Кнопка: редактировать цвет в форме для создния позиций");
             this.ofLogoPicture?.Dispose();
@@ -93,7 +93,7 @@ namespace Quavevia.Rm.RmDB.TabForms
         }
 
         // Отмечает ключ: пустой или уже занятый другой строкой
-        void tb_key_KeyDown(object b, KeyEventArgs e)
+        void tb_key_KeyDown(object sender, KeyEventArgs e)
         {
             tb_Key.BackColor = tb_Key.Text == "" || _lst_keys.Contains(tb_Key.Text) ? System.Drawing.Color.MistyRose : System.Drawing.SystemColors.Window;
         }

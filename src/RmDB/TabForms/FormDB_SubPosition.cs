@@ -54,7 +54,7 @@ namespace Quavevia.Rm.RmDB.TabForms
         #endregion
 
         #region Button
-        void Btn_Ok_Click(object b, EventArgs e)
+        void Btn_Ok_Click(object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("Окно подпозицции -> Кнопка Ок");
             if (tb_Key.Text == "")
@@ -68,7 +68,7 @@ namespace Quavevia.Rm.RmDB.TabForms
             LogMod.SendToLog_Trace("Окно подпозицции -> закрытие формы успешно завершено");
         }
 
-        void Btn_Cancel_Click(object b, EventArgs e)
+        void Btn_Cancel_Click(object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("Окно подпозицции -> Кнопка отменить");
             base.DialogResult = DialogResult.Cancel;

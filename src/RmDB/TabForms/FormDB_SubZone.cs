@@ -65,7 +65,7 @@ namespace Quavevia.Rm.RmDB.TabForms
         #endregion
 
         #region MouseClikc
-        void btn_Ok_Click(object b, EventArgs e)
+        void btn_Ok_Click(object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("Форма создания зоны -> Кнопка ОК");
             if (tb_Key.Text == "")
@@ -81,7 +81,7 @@ namespace Quavevia.Rm.RmDB.TabForms
             LogMod.SendToLog_Trace("Форма создания зоны Успешное закрытие окна по кнопку ОК");
         }
 
-        void btn_Cancel_Click(object b, EventArgs e)
+        void btn_Cancel_Click(object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("Формма создания зоны -> Кнопка Закрыть");
             base.DialogResult = DialogResult.Cancel;
@@ -91,7 +91,7 @@ namespace Quavevia.Rm.RmDB.TabForms
 
        
 
-        void btn_color_Click(Object b, EventArgs e)
+        void btn_color_Click(Object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("Формма создания зоны -> Кнопка Изменения цвета");
             this.ofLogoPicture?.Dispose();
@@ -105,7 +105,7 @@ namespace Quavevia.Rm.RmDB.TabForms
             }
         }
 
-        void btn_ID_Schedule_Click(object b, EventArgs e)
+        void btn_ID_Schedule_Click(object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("Формма создания зоны -> Кнопка Выбрать ID ведомости из списка");
             tb_ID.Text = String.Join(".", _vs.Name);
@@ -113,13 +113,13 @@ namespace Quavevia.Rm.RmDB.TabForms
         }
 
         // Отмечает ключ: пустой или уже занятый другой строкой
-        void tb_key_KeyDown(object b, KeyEventArgs e)
+        void tb_key_KeyDown(object sender, KeyEventArgs e)
         {
             tb_Key.BackColor = tb_Key.Text == "" || _lst_keys.Contains(tb_Key.Text) ? System.Drawing.Color.MistyRose : System.Drawing.SystemColors.Window;
         }
 
         #region группа load
-        void Btn_OpenGroup_Click(Object b, EventArgs e)
+        void Btn_OpenGroup_Click(Object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("Формма создания зоны -> Кнопка Загружает параметры из группы");
             try

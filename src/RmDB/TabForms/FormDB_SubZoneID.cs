@@ -58,7 +58,7 @@ namespace Quavevia.Rm.RmDB.TabForms
 
         #region Кнопки
 
-        void btn_Ok_Click(object b, EventArgs e)
+        void btn_Ok_Click(object sender, EventArgs e)
         {
             if (tb_Key.Text == "")
             {
@@ -71,7 +71,7 @@ namespace Quavevia.Rm.RmDB.TabForms
 
         }
 
-        void btn_Cancel_Click(object b, EventArgs e)
+        void btn_Cancel_Click(object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("btn_Cancel_Click() -> Кнопка Отменить");
             this.DialogResult = DialogResult.Cancel;

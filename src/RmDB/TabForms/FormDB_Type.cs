@@ -66,7 +66,7 @@ namespace Quavevia.Rm.RmDB.TabForms
         #endregion
 
         #region Кнопки
-        void btn_Ok_Click(object b, EventArgs e)
+        void btn_Ok_Click(object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("btn_Ok_Click() -> Кнопка ОК");
             if (tb_Key.Text == "" || tb_Key.Text == " ")
@@ -82,7 +82,7 @@ namespace Quavevia.Rm.RmDB.TabForms
             LogMod.SendToLog_Trace("btn_Ok_Click() -> успешное закрытие окна создания зоны формы 'FormDB_Type'");
         }
         #endregion
-        void btn_Cancel_Click(object b, EventArgs e)
+        void btn_Cancel_Click(object sender, EventArgs e)
         {
             LogMod.SendToLog_Trace("btn_Cancel_Click() -> Кнопка Отменить");
             base.DialogResult = DialogResult.Cancel;
@@ -91,7 +91,7 @@ namespace Quavevia.Rm.RmDB.TabForms
         }
 
         // Отмечает ключ: пустой или уже занятый другой строкой
-        void tb_key_KeyDown(object b, KeyEventArgs e)
+        void tb_key_KeyDown(object sender, KeyEventArgs e)
         {
             tb_Key.BackColor = tb_Key.Text == "" || _lst_keys.Contains(tb_Key.Text) ? System.Drawing.Color.MistyRose : System.Drawing.SystemColors.Window;
         }

@@ -6,7 +6,7 @@ namespace Quavevia.Rm.McRm.Forms.Database.RmDB
 
         private void InitializeComponent()
         {
-            this.key_Components = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.checkedListBox1 = new System.Windows.Forms.CheckedListBox();
             this.Ok = new System.Windows.Forms.Button();
             this.Cancel = new System.Windows.Forms.Button();

@@ -18,7 +18,7 @@ namespace Quavevia.Rm.McRm.Forms.Database.RmDB
         private Document    _doc;
         private List<Element> key_HostList;
         internal string ResultName;
-        private System.ComponentModel.IContainer key_Components;
+        private System.ComponentModel.IContainer components;
         public System.Windows.Forms.CheckedListBox checkedListBox1;
         private System.Windows.Forms.Button Cancel;
         private System.Windows.Forms.Button Ok;
@@ -69,7 +69,7 @@ namespace Quavevia.Rm.McRm.Forms.Database.RmDB
         }
       
      
-        private void DBSubZoneByName_Shown(object b, System.EventArgs e)
+        private void DBSubZoneByName_Shown(object sender, System.EventArgs e)
         {
             switch (ResultName)
             {
@@ -128,9 +128,9 @@ namespace Quavevia.Rm.McRm.Forms.Database.RmDB
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (key_Components != null))
+            if (disposing && (components != null))
             {
-                key_Components.Dispose();
+                components.Dispose();
             }
 
             base.Dispose(disposing);
