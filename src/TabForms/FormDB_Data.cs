@@ -59,11 +59,9 @@ namespace Quavevia.Rm.RmDB.TabForms
             _vs = vs;
             _isCreate = IsCreate;
             
-            var titel = "";
-            titel = _isCreate 
+            Text = _isCreate 
                 ? "Create line: DataBase" 
                 : "Edit line: DataBase";
-            Text = titel;
 
             // ToolTip
             toolTip1.SetToolTip(tb_Key, "Input or choose readable id section name of DataBase like: 20.03.2020_A-100(Card_1)\nMust match with DataBase.ks_Id object\nAfter changing this field, the program after restarting will not match the tables and will create a new line");
@@ -235,9 +233,7 @@ namespace Quavevia.Rm.RmDB.TabForms
             _vs = vs;
             _isCreate = IsCreate;
 
-            var titel = "";
-            titel = _isCreate ? "Create line" : "Edit line";
-            Text = titel;
+            Text = _isCreate ? "Create line" : "Edit line";
 
             if (docDB.IsFamilyDocument) Hide();
         }
@@ -290,8 +286,7 @@ namespace Quavevia.Rm.RmDB.TabForms
                         _doc.Settings.Categories.get_Item
                             ((BuiltInCategory)CategoriesId.DB_Data).SubCategories.
                             get_Item("kS_Id"), _doc);
-                var par = _key_Id.LookupParameter("kS_Id");
-                par.Set(cb_Key.Text);
+                _key_Id.LookupParameter("kS_Id").Set(cb_Key.Text);
 
                 // Data
                 _key_Id.LookupParameter("tC_Comments").Set(tb_Comment.Text);

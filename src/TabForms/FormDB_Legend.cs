@@ -41,8 +41,7 @@ namespace Quavevia.Rm.RmDB.TabForms
             _lst_keys = lst_keys;
             _isCreate = isCreate;
 
-            var titel = _isCreate ? "Create line" : "Edit line";
-            Text = titel;
+            Text = _isCreate ? "Create line" : "Edit line";
 
             // ToolTip
             toolTip1.SetToolTip(rb_Template, 

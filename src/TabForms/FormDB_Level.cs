@@ -44,9 +44,7 @@ namespace Quavevia.Rm.RmDB.TabForms
             _key_Id = key_Id;
             _lst_keys = lst_keys;
             _isCreate = isCreate;
-            var titel = "";
-            titel = _isCreate ? "Create line" : "Edit line";
-            Text = titel;
+            Text = _isCreate ? "Create line" : "Edit line";
 
             // ComboBox_Key
             FilteredElementCollector collector = new FilteredElementCollector

@@ -105,7 +105,7 @@ namespace Quavevia.Rm.RmDB.TabForms
                         if(p?.IsShared == true)
                         {
                            
-                            string guid = (p as ParameterElement).GuidParameter.ToString();
+                            string guid = p.GuidParameter.ToString();
                            
                             if (
                                 string.Equals(Template, guid)
